@@ -1,0 +1,82 @@
+using System.DirectoryServices;
+using System.IO;
+using Xunit;
+
+namespace BulkADImportManager.Tests
+{
+  /// <summary>
+  /// Imports into the LDAP stand-in of stubs/, which the README's test command starts.
+  /// </summary>
+  public class ImportTests
+  {
+    static ADImportToolForm CreateMainForm()
+    {
+      ADImportToolForm mainForm = new ADImportToolForm();
+      mainForm.m_pathBox.Text = "LDAP://127.0.0.1:3389/ou=Imported,dc=example,dc=com";
+      mainForm.m_userBox.Text = "cn=admin,dc=example,dc=com";
+      mainForm.m_passwordBox.Text = "secret";
+      return mainForm;
+    }
+
+    static void LoadCsv(ADObjectsForm form, string text)
+    {
+      string path = Path.GetTempFileName();
+      File.WriteAllText(path, text);
+      form.LoadFile(path);
+      File.Delete(path);
+    }
+
+    static SearchResult Find(ADImportToolForm mainForm, string cn)
+    {
+      using (DirectorySearcher searcher = new DirectorySearcher(mainForm.GetContainer(), "(cn=" + cn + ")"))
+      {
+        return searcher.FindOne();
+      }
+    }
+
+    [Theory]
+    [InlineData("user", "cn,sn,givenName,sAMAccountName\nJohn Smith,Smith,John,jsmith\nJane Doe,Doe,\"Jane, Q\",\n",
+      "John Smith", "givenName", "John", "Jane Doe", "Jane, Q")]
+    [InlineData("contact", "cn,mail\nAnn Contact,ann@example.com\nBob Contact,bob@example.com\n",
+      "Ann Contact", "mail", "ann@example.com", "Bob Contact", "bob@example.com")]
+    [InlineData("computer", "cn,dNSHostName\nPC1,pc1.example.com\nPC2,pc2.example.com\n",
+      "PC1", "dNSHostName", "pc1.example.com", "PC2", "pc2.example.com")]
+    public void WindowImportsCsvObjects(string objectClass, string csv, string cn1, string attribute,
+      string value1, string cn2, string value2)
+    {
+      using (ADImportToolForm mainForm = CreateMainForm())
+      {
+        ADObjectsForm form = objectClass == "user" ? new ADUsersForm(mainForm)
+          : objectClass == "contact" ? (ADObjectsForm)new ADContactsForm(mainForm) : new ADComputersForm(mainForm);
+        LoadCsv(form, csv);
+        form.Import();
+
+        Assert.Equal("Imported", form.m_grid.Rows[0].Cells["Result"].Value);
+        Assert.Equal("Imported", form.m_grid.Rows[1].Cells["Result"].Value);
+        foreach (string[] expected in new[] { new[] { cn1, value1 }, new[] { cn2, value2 } })
+        {
+          SearchResult result = Find(mainForm, expected[0]);
+          Assert.True(result.Properties["objectClass"].Contains(objectClass));
+          Assert.Equal(expected[1], result.Properties[attribute][0]);
+        }
+      }
+    }
+
+    [Fact]
+    public void ExistingObjectGetsTheServerErrorAndTheNextRowIsImported()
+    {
+      using (ADImportToolForm mainForm = CreateMainForm())
+      {
+        ADUsersForm form = new ADUsersForm(mainForm);
+        LoadCsv(form, "cn,sn\nAl Twice,Twice\n");
+        form.Import();
+        LoadCsv(form, "cn,sn\nAl Twice,Twice\nBea Once,Once\n");
+        form.Import();
+
+        Assert.Contains("Already Exists", (string)form.m_grid.Rows[0].Cells["Result"].Value);
+        Assert.Equal("Imported", form.m_grid.Rows[1].Cells["Result"].Value);
+        Assert.NotNull(Find(mainForm, "Bea Once"));
+      }
+    }
+  }
+}
