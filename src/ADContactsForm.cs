@@ -1,9 +1,4 @@
-using System.DirectoryServices;
-using System.Windows.Forms;
-
-using BaseAppLibrary;
 using ADLibrary;
-using SystemLibrary;
 
 namespace BulkADImportManager
 {

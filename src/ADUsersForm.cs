@@ -1,7 +1,3 @@
-using System.DirectoryServices;
-using System.Drawing;
-using System.Windows.Forms;
-
 using ADLibrary;
 
 namespace BulkADImportManager
