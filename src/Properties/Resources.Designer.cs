@@ -2,7 +2,7 @@ namespace BulkADImportManager.Properties {
     /// <summary>
     ///   ローカライズされた文字列などを検索するための、厳密に型指定されたリソース クラスです。
     /// </summary>
-    // このクラスは StronglyTypedResourceBuilder クラードによって
+    // このクラスは StronglyTypedResourceBuilder クラスによって
     //  ResGen または Visual Studio のようなツールから自動生成されました。
     // メンバーを追加または除去するには、.ResX ファイルを編集して、/str オプションと共に
     // ResGen を実行し直すか、または VS プロジェクトをビルドし直します。
