@@ -1,4 +1,4 @@
-using System.DirectoryServices;
+using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -26,11 +26,19 @@ namespace BulkADImportManager.Tests
       File.Delete(path);
     }
 
-    static SearchResult Find(ADImportToolForm mainForm, string cn)
+    /// <summary>
+    /// Reads an entry back with ldapsearch, as the README does. A search through Mono's LDAP library
+    /// would open one more connection, and closing one there races with its reader thread now and then.
+    /// </summary>
+    static string Find(string cn)
     {
-      using (DirectorySearcher searcher = new DirectorySearcher(mainForm.GetContainer(), "(cn=" + cn + ")"))
+      ProcessStartInfo start = new ProcessStartInfo("ldapsearch",
+        "-x -LLL -H ldap://127.0.0.1:3389/ -b ou=Imported,dc=example,dc=com \"(cn=" + cn + ")\"");
+      start.UseShellExecute = false;
+      start.RedirectStandardOutput = true;
+      using (Process process = Process.Start(start))
       {
-        return searcher.FindOne();
+        return process.StandardOutput.ReadToEnd();
       }
     }
 
@@ -55,9 +63,9 @@ namespace BulkADImportManager.Tests
         Assert.Equal("Imported", form.m_grid.Rows[1].Cells["Result"].Value);
         foreach (string[] expected in new[] { new[] { cn1, value1 }, new[] { cn2, value2 } })
         {
-          SearchResult result = Find(mainForm, expected[0]);
-          Assert.True(result.Properties["objectClass"].Contains(objectClass));
-          Assert.Equal(expected[1], result.Properties[attribute][0]);
+          string entry = Find(expected[0]);
+          Assert.Contains("objectClass: " + objectClass + "\n", entry);
+          Assert.Contains(attribute + ": " + expected[1] + "\n", entry);
         }
       }
     }
@@ -75,7 +83,7 @@ namespace BulkADImportManager.Tests
 
         Assert.Contains("Already Exists", (string)form.m_grid.Rows[0].Cells["Result"].Value);
         Assert.Equal("Imported", form.m_grid.Rows[1].Cells["Result"].Value);
-        Assert.NotNull(Find(mainForm, "Bea Once"));
+        Assert.Contains("sn: Once\n", Find("Bea Once"));
       }
     }
   }
