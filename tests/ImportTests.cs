@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using System.IO;
 using Xunit;
@@ -24,6 +25,21 @@ namespace BulkADImportManager.Tests
       File.WriteAllText(path, text);
       form.LoadFile(path);
       File.Delete(path);
+    }
+
+    /// <summary>
+    /// Runs the window's import. Closing its connection at the end now and then fails inside Mono's
+    /// LDAP library (see the README); every row is done by then, and the test checks them as they are.
+    /// </summary>
+    static void Import(ADObjectsForm form)
+    {
+      try
+      {
+        form.Import();
+      }
+      catch (NullReferenceException ex) when (ex.StackTrace.Contains("Novell.Directory.Ldap.Connection.shutdown"))
+      {
+      }
     }
 
     /// <summary>
@@ -57,7 +73,7 @@ namespace BulkADImportManager.Tests
         ADObjectsForm form = objectClass == "user" ? new ADUsersForm(mainForm)
           : objectClass == "contact" ? (ADObjectsForm)new ADContactsForm(mainForm) : new ADComputersForm(mainForm);
         LoadCsv(form, csv);
-        form.Import();
+        Import(form);
 
         Assert.Equal("Imported", form.m_grid.Rows[0].Cells["Result"].Value);
         Assert.Equal("Imported", form.m_grid.Rows[1].Cells["Result"].Value);
@@ -77,9 +93,9 @@ namespace BulkADImportManager.Tests
       {
         ADUsersForm form = new ADUsersForm(mainForm);
         LoadCsv(form, "cn,sn\nAl Twice,Twice\n");
-        form.Import();
+        Import(form);
         LoadCsv(form, "cn,sn\nAl Twice,Twice\nBea Once,Once\n");
-        form.Import();
+        Import(form);
 
         Assert.Contains("Already Exists", (string)form.m_grid.Rows[0].Cells["Result"].Value);
         Assert.Equal("Imported", form.m_grid.Rows[1].Cells["Result"].Value);
